@@ -2,7 +2,6 @@ using System;
 using System.Security.Principal;
 using LinqToTwitter;
 using Microsoft.Pex.Framework;
-using Microsoft.Pex.Framework.Coverage;
 using Microsoft.Pex.Framework.Exceptions;
 using Microsoft.Pex.Framework.Generated;
 using Microsoft.Pex.Framework.Validation;

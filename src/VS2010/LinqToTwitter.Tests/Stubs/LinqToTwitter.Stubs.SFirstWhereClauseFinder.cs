@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Pex.Framework;
-using Microsoft.Pex.Framework.Suppression;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using System.Collections.ObjectModel;

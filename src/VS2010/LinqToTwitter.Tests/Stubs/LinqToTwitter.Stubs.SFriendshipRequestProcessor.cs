@@ -3,7 +3,6 @@ using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Pex.Framework;
-using Microsoft.Pex.Framework.Suppression;
 using LinqToTwitter;
 using System.Security.Cryptography;
 

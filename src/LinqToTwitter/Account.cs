@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// A Twitter account's details.
+    /// </summary>
+    public class Account
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// The author of an Atom search entry.
+    /// </summary>
+    public class AtomAuthor
+    {
+    }
+}

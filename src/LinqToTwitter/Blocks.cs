@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// The users that a user blocks.
+    /// </summary>
+    public class Blocks
+    {
+    }
+}

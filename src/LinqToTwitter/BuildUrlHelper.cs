@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Helps request processors build URLs.
+    /// </summary>
+    public class BuildUrlHelper
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Helps read values out of expression trees.
+    /// </summary>
+    internal class ExpressionTreeHelpers
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// A user's favorite statuses.
+    /// </summary>
+    public class Favorites
+    {
+    }
+}

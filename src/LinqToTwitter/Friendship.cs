@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Whether one user follows another.
+    /// </summary>
+    public class Friendship
+    {
+    }
+}

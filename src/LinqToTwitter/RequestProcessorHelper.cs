@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Helps request processors read replies.
+    /// </summary>
+    internal class RequestProcessorHelper
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// A Twitter search.
+    /// </summary>
+    public class Search
+    {
+    }
+}

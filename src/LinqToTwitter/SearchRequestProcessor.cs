@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Builds search requests and reads their replies.
+    /// </summary>
+    internal class SearchRequestProcessor
+    {
+    }
+}

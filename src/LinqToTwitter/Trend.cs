@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// A trending topic.
+    /// </summary>
+    public class Trend
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// The LINQ query provider of Twitter queries.
+    /// </summary>
+    public class TwitterQueryProvider
+    {
+    }
+}
