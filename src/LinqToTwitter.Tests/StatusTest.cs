@@ -16,7 +16,7 @@ namespace LinqToTwitter
     public class StatusTest
     {
         /// <summary>
-        /// Two statuses of one user, the second a reply to the first.
+        /// Two statuses of one user, the second a reply to the first, sent over HTTPS when no base URL is given.
         /// </summary>
         [TestMethod]
         public void UpdateStatusPostsAStatusAndAReply()
@@ -26,6 +26,7 @@ namespace LinqToTwitter
             Status first = context.UpdateStatus("Hello", null);
             Status reply = context.UpdateStatus("Hello again", first.ID);
 
+            StringAssert.StartsWith(context.BaseUrl, "https://");
             Assert.AreEqual("Hello", first.Text);
             Assert.AreEqual(string.Empty, first.InReplyToStatusID);
             Assert.AreEqual("Hello again", reply.Text);

@@ -55,8 +55,8 @@ namespace LinqToTwitter
         private TwitterContext(ITwitterExecute twitterExecute, string baseUrl, string searchUrl)
         {
             this.twitterExecutor = twitterExecute;
-            this.BaseUrl = baseUrl ?? "http://twitter.com/";
-            this.SearchUrl = searchUrl ?? "http://search.twitter.com/";
+            this.BaseUrl = baseUrl ?? "https://twitter.com/";
+            this.SearchUrl = searchUrl ?? "https://search.twitter.com/";
         }
 
         /// <summary>

@@ -1,15 +1,24 @@
 // Stand-in for the Twitter REST API (XML, 2009), which can't be had here: statuses, the profile image, HTTP Basic
 // sign-in and OAuth tokens, all kept in memory. Sign-in is a plain stand-in: OAuth signatures are not checked.
-// It serves requests in proxy form too (an absolute URL, any host), so the default web proxy can point at it.
+// It serves requests in proxy form too (an absolute URL, any host), so the default web proxy can point at it, and
+// answers a proxy's CONNECT (for an https:// URL, any host) with a tunnel to its own HTTPS port on loopback, which
+// shows a self-signed certificate made at start.
 
 using System;
+using System.Buffers;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Pipelines;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Connections;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Hosting;
@@ -32,6 +41,8 @@ namespace TwitterApi
 
         private WebApplication app;
 
+        private int httpsPort;
+
         private TwitterApiServer()
         {
         }
@@ -42,15 +53,27 @@ namespace TwitterApi
         public string Url { get; private set; }
 
         /// <summary>
+        /// The self-signed certificate of its HTTPS port, which a client that tunnels to it must trust.
+        /// </summary>
+        public X509Certificate2 Certificate { get; private set; }
+
+        /// <summary>
         /// Starts the stand-in on <paramref name="url"/> (port 0: any free port).
         /// </summary>
         public static TwitterApiServer Start(string url)
         {
             WebApplicationBuilder builder = WebApplication.CreateSlimBuilder();
             builder.Logging.ClearProviders();
-            builder.WebHost.UseUrls(url);
+            builder.WebHost.UseKestrelHttpsConfiguration();
+            var server = new TwitterApiServer { Certificate = NewCertificate() };
+            builder.WebHost.ConfigureKestrel(options =>
+            {
+                options.ConfigureHttpsDefaults(https => https.ServerCertificate = server.Certificate);
+                options.ConfigureEndpointDefaults(listen => listen.Use(next => connection => server.ServeConnection(connection, next)));
+            });
+            builder.WebHost.UseUrls(url, "https://127.0.0.1:0");
 
-            var server = new TwitterApiServer { app = builder.Build() };
+            server.app = builder.Build();
             server.app.MapPost("/statuses/update.xml", (RequestDelegate)server.UpdateStatus);
             server.app.MapGet("/statuses/show/{id}.xml", (RequestDelegate)server.ShowStatus);
             server.app.MapPost("/account/update_profile_image.xml", (RequestDelegate)server.UpdateProfileImage);
@@ -58,7 +81,8 @@ namespace TwitterApi
             server.app.MapGet("/oauth/authorize", (RequestDelegate)server.Authorize);
             server.app.MapGet("/oauth/access_token", (RequestDelegate)server.AccessToken);
             server.app.StartAsync().GetAwaiter().GetResult();
-            server.Url = server.app.Urls.First();
+            server.Url = server.app.Urls.First(address => address.StartsWith("http:", StringComparison.Ordinal));
+            server.httpsPort = new Uri(server.app.Urls.First(address => address.StartsWith("https:", StringComparison.Ordinal))).Port;
             return server;
         }
 
@@ -76,6 +100,46 @@ namespace TwitterApi
         public void Dispose()
         {
             this.app.DisposeAsync().AsTask().GetAwaiter().GetResult();
+        }
+
+        // A connection that starts with a CONNECT request is tunnelled, whatever host it names; any other goes on to HTTP.
+        private async Task ServeConnection(ConnectionContext connection, ConnectionDelegate next)
+        {
+            PipeReader input = connection.Transport.Input;
+            while (true)
+            {
+                ReadResult read = await input.ReadAsync();
+                ReadOnlySequence<byte> buffer = read.Buffer;
+                string start = Encoding.ASCII.GetString(buffer.Slice(0, Math.Min(buffer.Length, 8)).ToArray());
+                if (read.IsCompleted || !"CONNECT ".StartsWith(start, StringComparison.Ordinal))
+                {
+                    input.AdvanceTo(buffer.Start);
+                    await next(connection);
+                    return;
+                }
+
+                var reader = new SequenceReader<byte>(buffer);
+                ReadOnlySequence<byte> head;
+                if (start.Length == 8 && reader.TryReadTo(out head, "\r\n\r\n"u8))
+                {
+                    input.AdvanceTo(reader.Position);
+                    await this.Tunnel(connection);
+                    return;
+                }
+
+                input.AdvanceTo(buffer.Start, buffer.End);
+            }
+        }
+
+        private async Task Tunnel(ConnectionContext connection)
+        {
+            using (var https = new TcpClient())
+            {
+                await https.ConnectAsync(IPAddress.Loopback, this.httpsPort);
+                await connection.Transport.Output.WriteAsync(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n"));
+                NetworkStream stream = https.GetStream();
+                await Task.WhenAny(connection.Transport.Input.CopyToAsync(stream), stream.CopyToAsync(connection.Transport.Output));
+            }
         }
 
         private async Task UpdateStatus(HttpContext context)
@@ -276,6 +340,15 @@ namespace TwitterApi
                 .ToDictionary(
                     pair => Uri.UnescapeDataString(pair[0].Replace('+', ' ')),
                     pair => pair.Length > 1 ? Uri.UnescapeDataString(pair[1].Replace('+', ' ')) : string.Empty);
+        }
+
+        private static X509Certificate2 NewCertificate()
+        {
+            using (RSA key = RSA.Create(2048))
+            {
+                var request = new CertificateRequest("CN=twitter.com", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                return request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+            }
         }
 
         private static string NewKey()
