@@ -119,8 +119,7 @@ namespace TwitterApi
                 }
 
                 var reader = new SequenceReader<byte>(buffer);
-                ReadOnlySequence<byte> head;
-                if (start.Length == 8 && reader.TryReadTo(out head, "\r\n\r\n"u8))
+                if (start.Length == 8 && reader.TryReadTo(out ReadOnlySequence<byte> _, "\r\n\r\n"u8))
                 {
                     input.AdvanceTo(reader.Position);
                     await this.Tunnel(connection);
